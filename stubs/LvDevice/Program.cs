@@ -84,6 +84,7 @@ namespace LvDevice
             switch (request.Type)
             {
                 case MsgType.Scan:
+                    Console.WriteLine("Scan");
                     return new MulticastMessage(MsgType.ResponseScan,
                         new Lvs { MAC = _dev.MAC, IP = _dev.IP, BaseName = _dev.BaseName, LV = _dev.LV, LVSF = _dev.LVSF });
                 case MsgType.Command:

@@ -108,21 +108,21 @@ namespace LvDevice
             switch (cmd.Cmd)
             {
                 case "GetInfo":
-                    return Text(JsonConvert.SerializeObject(Info()));
+                    break;
                 case "StartLv":
                 case "RestartLv":
                     _dev.LV = ServiceStatus.Connected;
-                    return Text(JsonConvert.SerializeObject(Info()));
+                    break;
                 case "StopLv":
                     _dev.LV = ServiceStatus.Stopped;
-                    return Text(JsonConvert.SerializeObject(Info()));
+                    break;
                 case "StartLvsf":
                 case "RestartLvsf":
                     _dev.LVSF = ServiceStatus.Running;
-                    return Text(JsonConvert.SerializeObject(Info()));
+                    break;
                 case "StopLvsf":
                     _dev.LVSF = ServiceStatus.Stopped;
-                    return Text(JsonConvert.SerializeObject(Info()));
+                    break;
                 case "SetNetParams":
                     _pendingNet = JsonConvert.DeserializeObject<NetConfig>(cmd.Data);
                     return null;
@@ -136,7 +136,7 @@ namespace LvDevice
                         _dev.Dhcp = _pendingNet.Dhcp;
                         _pendingNet = null;
                     }
-                    return Text(JsonConvert.SerializeObject(Info()));
+                    break;
                 case "SetLoginPass":
                     var loginPass = cmd.Data.Split('|');
                     _dev.Admin = loginPass[0];
@@ -172,6 +172,8 @@ namespace LvDevice
                 default:
                     return null;
             }
+            // The service commands and Reboot reply, as GetInfo does, with the device's state.
+            return Text(JsonConvert.SerializeObject(Info()));
         }
 
         /// <summary>

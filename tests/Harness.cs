@@ -40,7 +40,7 @@ namespace lvdt.Tests
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
-                WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory
+                WorkingDirectory = Harness.Folder
             });
             process.OutputDataReceived += (s, e) => { lock (_log) _log.Add(e.Data); };
             process.BeginOutputReadLine();
@@ -57,7 +57,8 @@ namespace lvdt.Tests
 
     public static class Harness
     {
-        public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+        public static readonly string Folder = Path.GetDirectoryName(typeof(Harness).Assembly.Location);
+        public static readonly string Root = Path.GetFullPath(Path.Combine(Folder, "../../../.."));
         public static readonly string Temp = Path.Combine(Path.GetTempPath(), "lvdt-tests");
         public static readonly Device Device1 = new Device("device1", "B8:27:EB:10:00:01");
         public static readonly Device Device2 = new Device("device2", "B8:27:EB:20:00:02");

@@ -75,7 +75,9 @@ namespace lvdt.Tests
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             var deadline = DateTime.Now.AddSeconds(30);
-            while (Program("MainForm") == null || !((Form)Program("MainForm")).IsHandleCreated || !((Form)Program("MainForm")).Visible)
+            // Mono records the UI thread only after the handle is made; until InvokeRequired holds,
+            // Invoke would run a body on the calling thread.
+            while (Program("MainForm") == null || !((Form)Program("MainForm")).InvokeRequired || !((Form)Program("MainForm")).Visible)
             {
                 if (DateTime.Now > deadline) throw new TimeoutException("The main window did not open");
                 Thread.Sleep(50);

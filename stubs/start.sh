@@ -12,8 +12,9 @@ export ROOT=$PWD WEB=$(mktemp -d)
 mkdir "$WEB/http:"
 for device in stubs/device1 stubs/device2; do
   url=http://$(sed -n 's/.*"IP": *"\([^"]*\)".*/\1/p' $device/device.json):8585
-  printf '#!/bin/sh\necho "browser stand-in: %s"\n' $url > "$WEB/${url/\/\//\/}"
-  chmod +x "$WEB/${url/\/\//\/}"
+  standin=$WEB/${url/\/\//\/}
+  printf '#!/bin/sh\necho "browser stand-in: %s"\n' $url > "$standin"
+  chmod +x "$standin"
 done
 exec unshare -n -p -f bash -c '
 ip link set lo up

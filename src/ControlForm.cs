@@ -87,8 +87,10 @@ namespace lvdt
 			// password is typed.
 			PassTextBox.Text = "";
 
-			// Polls once right away so details appear without waiting for the first 3000 ms tick.
-			timer1_Tick(null, null);
+			// Polls once right away so details appear without waiting for the first 3000 ms tick. The
+			// poll waits for the message loop: under Mono, Load runs before the handle's thread is
+			// recorded, and the reply's Invoke would then run on the socket thread.
+			BeginInvoke(new Action(() => timer1_Tick(null, null)));
 			timer1.Enabled = true;
 		}
 		/// <summary>

@@ -24,7 +24,9 @@ namespace lvdt
                 CurrLvs = (Lvs)Program.MainForm.lvGrid.CurrentRow.DataBoundItem;
             }
             Text = "GPIOs on " + CurrLvs.MAC + " (" + CurrLvs.IP + ")";
-            UpdateGpios();
+            // Sent from the message loop, so that the reply's Invoke finds the UI thread (see
+            // ControlForm_Load).
+            BeginInvoke(new Action(UpdateGpios));
         }
 
         private void refreshBtn_Click(object sender, EventArgs e)

@@ -84,8 +84,9 @@ namespace lvdt
         {
             BindingLvs.Clear();
             // Checking the button raises CheckedChanged, which starts the first scan with a
-            // cleared list.
-            refreshBtn.Checked = true;
+            // cleared list. It waits for the message loop, so that the replies' Invoke finds the UI
+            // thread (see ControlForm_Load).
+            BeginInvoke(new Action(() => refreshBtn.Checked = true));
         }
 
         private void lvGrid_CellMouseEnter(object sender, DataGridViewCellEventArgs e)

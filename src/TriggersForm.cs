@@ -26,9 +26,10 @@ namespace lvdt
 				CurrLvs = (Lvs)Program.MainForm.lvGrid.CurrentRow.DataBoundItem;
 			Text = "Triggers on " + CurrLvs.MAC + " (" + CurrLvs.BaseName + ")";
 
-			// Calling the tick handler directly requests triggers once and leaves the timer
-			// disabled.
-			UpdateTimer_Tick(null, null);
+			// Calling the tick handler requests triggers once and leaves the timer disabled. It runs
+			// from the message loop, so that the reply's Invoke finds the UI thread (see
+			// ControlForm_Load).
+			BeginInvoke(new Action(() => UpdateTimer_Tick(null, null)));
 		}
 
 		private void refreshBtn_Click(object sender, EventArgs e)

@@ -52,7 +52,15 @@ namespace lvdt
                 var b = Common.ObjectToByteArray(multicastMessage);
                 mucsList.ForEach(e =>
                 {
-                    e.SendMulticast(b);
+                    // A client that cannot send, such as one whose setup failed, does not stop the others.
+                    try
+                    {
+                        e.SendMulticast(b);
+                    }
+                    catch
+                    {
+                        //nothing important
+                    }
                 });
             }
             catch
@@ -112,8 +120,15 @@ namespace lvdt
                     // apart only by their content.
                     var remEp = new IPEndPoint(0, 0);
                     var buff = _udpclient.EndReceive(ar, ref remEp);
-                    UdpMessageReceived?.Invoke(this, new UdpMessageReceivedEventArgs { Buffer = buff });
-                    // The next receive starts only after the handlers return, so each client
+                    try
+                    {
+                        UdpMessageReceived?.Invoke(this, new UdpMessageReceivedEventArgs { Buffer = buff });
+                    }
+                    catch
+                    {
+                        // A datagram that is no message is dropped; the client goes on listening.
+                    }
+                    // The next receive starts only after the handlers are done, so each client
                     // handles one datagram at a time.
                     _udpclient.BeginReceive(ReceivedCallback, null);
                 }

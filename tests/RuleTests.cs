@@ -1,4 +1,7 @@
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using lvdt.Models;
 using Xunit;
@@ -27,6 +30,16 @@ namespace lvdt.Tests
                 WaitFor(() => !socket.IsAlive, "the replies");
                 Assert.Equal("Late", BindingLvs.Lvses.Single(l => l.MAC == "02:00:00:00:00:99").BaseName);
                 Assert.DoesNotContain(BindingLvs.Lvses, l => l.MAC == null);
+                // A datagram that is no message leaves the program listening for the next one.
+                using (var udp = new UdpClient())
+                {
+                    foreach (var bytes in new[] { Encoding.UTF8.GetBytes("not json"), Common.ObjectToByteArray(
+                        new MulticastMessage(MsgType.ResponseScan, "{\"MAC\":\"02:00:00:00:00:98\",\"BaseName\":\"After\"}")) })
+                    {
+                        udp.Send(bytes, bytes.Length, new IPEndPoint(IPAddress.Loopback, 23232));
+                    }
+                }
+                WaitFor(() => BindingLvs.Lvses.Any(l => l.MAC == "02:00:00:00:00:98"), "a reply after bad datagrams");
             });
         }
 

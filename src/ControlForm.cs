@@ -451,12 +451,14 @@ namespace lvdt
 			// form.
 			Program.TriggersForm = new TriggersForm {StartPosition = FormStartPosition.CenterParent};
 			Program.TriggersForm.ShowDialog(this);
+			Program.TriggersForm.Dispose();
 		}
 
 		private void GpioBtn_Click(object sender, EventArgs e)
 		{
 			Program.GpioForm = new GpioForm { StartPosition = FormStartPosition.CenterParent };
 			Program.GpioForm.ShowDialog(this);
+			Program.GpioForm.Dispose();
 		}
 
 		private void NetworkApplyBtn_Click(object sender, EventArgs e)

@@ -134,12 +134,14 @@ namespace lvdt
             // Replies that arrive before it exists cannot be delivered.
             Program.ControlForm = new ControlForm { StartPosition = FormStartPosition.CenterParent };
             Program.ControlForm.ShowDialog();
+            Program.ControlForm.Dispose();
         }
 
         private void gpioToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Program.GpioForm = new GpioForm { StartPosition = FormStartPosition.CenterParent };
             Program.GpioForm.ShowDialog();
+            Program.GpioForm.Dispose();
             
         }
 
@@ -147,6 +149,7 @@ namespace lvdt
         {
             Program.TriggersForm = new TriggersForm { StartPosition = FormStartPosition.CenterParent };
             Program.TriggersForm.ShowDialog();
+            Program.TriggersForm.Dispose();
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)

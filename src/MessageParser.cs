@@ -61,7 +61,7 @@ namespace lvdt
                 }
                 if (message.Type == MsgType.ResponseFile)
                 {
-                    // A bad file reply is dropped here without the "Parse error!" log.
+                    // A bad file reply, or a failed save, is dropped here with the "Parse error!" log.
                     try
                     {
                         var file =JsonConvert.DeserializeObject<LvFile>(message.Data.ToString());
@@ -72,6 +72,7 @@ namespace lvdt
                     }
                     catch
                     {
+                        Console.WriteLine("Parse error!");
                     }
                 }
             }

@@ -30,13 +30,13 @@ namespace lvdt
                 {
                     // MAC is the key: a repeated reply refreshes the existing row, and only
                     // unknown MACs are added, so entries stay unique.
-                    var borderIdsFile = Lvses.SingleOrDefault(e => e.MAC == dataToAdd.MAC);
-                    if (borderIdsFile != null)
+                    var srch = Lvses.SingleOrDefault(e => e.MAC == dataToAdd.MAC);
+                    if (srch != null)
                     {
-                        borderIdsFile.IP = dataToAdd.IP;
-                        borderIdsFile.BaseName = dataToAdd.BaseName;
-                        borderIdsFile.LV = dataToAdd.LV;
-                        borderIdsFile.LVSF = dataToAdd.LVSF;
+                        srch.IP = dataToAdd.IP;
+                        srch.BaseName = dataToAdd.BaseName;
+                        srch.LV = dataToAdd.LV;
+                        srch.LVSF = dataToAdd.LVSF;
                         Update();
                         return;
                     }

@@ -65,7 +65,7 @@ namespace lvdt
 		private GroupBox MonitorGoupBox;
 		private Button GpioBtn;
 		private Button TriggersBtn;
-		private Timer timer1;
+		private Timer UpdateTimer;
 
 		public ControlForm()
 		{
@@ -90,14 +90,14 @@ namespace lvdt
 			// Polls once right away so details appear without waiting for the first 3000 ms tick. The
 			// poll waits for the message loop: under Mono, Load runs before the handle's thread is
 			// recorded, and the reply's Invoke would then run on the socket thread.
-			BeginInvoke(new Action(() => timer1_Tick(null, null)));
-			timer1.Enabled = true;
+			BeginInvoke(new Action(() => UpdateTimer_Tick(null, null)));
+			UpdateTimer.Enabled = true;
 		}
 		/// <summary>
 		/// Asks the device for fresh info. Replies arrive through SetUpdateDevInfo. Once the form
 		/// is hidden, the timer switches itself off.
 		/// </summary>
-		private void timer1_Tick(object sender, EventArgs e)
+		private void UpdateTimer_Tick(object sender, EventArgs e)
 		{
 			if (Visible)
 			{
@@ -106,7 +106,7 @@ namespace lvdt
 			}
 			else
 			{
-				timer1.Enabled = false;
+				UpdateTimer.Enabled = false;
 			}
 		}
 
@@ -115,7 +115,7 @@ namespace lvdt
 		/// </summary>
 		private void ControlForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			timer1.Enabled = false;
+			UpdateTimer.Enabled = false;
 		}
 
 		public void SetUpdateDevInfo(DevInfo di)
@@ -217,7 +217,7 @@ namespace lvdt
 		    FirstUpdate = false;
 		}
 
-		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		private void CPUSerialLabelLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			Clipboard.SetText(CPUSerialLabelLink.Text);
 		}
@@ -548,7 +548,7 @@ namespace lvdt
 			this.MonitorGoupBox = new System.Windows.Forms.GroupBox();
 			this.GpioBtn = new System.Windows.Forms.Button();
 			this.TriggersBtn = new System.Windows.Forms.Button();
-			this.timer1 = new System.Windows.Forms.Timer(this.components);
+			this.UpdateTimer = new System.Windows.Forms.Timer(this.components);
 			this.ServiceGroupBox.SuspendLayout();
 			this.DeviceGroupBox.SuspendLayout();
 			this.NetworkGroupBox.SuspendLayout();
@@ -765,7 +765,7 @@ namespace lvdt
 			this.CPUSerialLabelLink.TabStop = true;
 			this.CPUSerialLabelLink.Text = "???";
 			this.Tt.SetToolTip(this.CPUSerialLabelLink, "Copy to clipboard");
-			this.CPUSerialLabelLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+			this.CPUSerialLabelLink.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.CPUSerialLabelLink_LinkClicked);
 			// 
 			// CpuSerialLabel
 			// 
@@ -1106,10 +1106,10 @@ namespace lvdt
 			this.TriggersBtn.UseVisualStyleBackColor = true;
 			this.TriggersBtn.Click += new System.EventHandler(this.TriggersBtn_Click);
 			// 
-			// timer1
+			// UpdateTimer
 			// 
-			this.timer1.Interval = 3000;
-			this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+			this.UpdateTimer.Interval = 3000;
+			this.UpdateTimer.Tick += new System.EventHandler(this.UpdateTimer_Tick);
 			// 
 			// ControlForm
 			// 

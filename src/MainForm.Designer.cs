@@ -138,7 +138,7 @@ namespace lvdt
             this.refreshBtn.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.refreshBtn.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.refreshBtn.UseVisualStyleBackColor = true;
-            this.refreshBtn.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.refreshBtn.CheckedChanged += new System.EventHandler(this.refreshBtn_CheckedChanged);
             // 
             // scanTimer
             // 

@@ -152,7 +152,7 @@ namespace lvdt
             Program.TriggersForm.Dispose();
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void refreshBtn_CheckedChanged(object sender, EventArgs e)
         {
             if (refreshBtn.Checked)
             {

@@ -26,9 +26,7 @@ namespace lvdt {
         }
 
         public static string GetPassHash(string str) {
-            var bs = Encoding.Default.GetBytes(str);
-            var bs1 = Md5.ComputeHash(bs);
-            return Convert.ToBase64String(Sha1.ComputeHash(bs1))
+            return Convert.ToBase64String(Sha1.ComputeHash(Md5.ComputeHash(Encoding.Default.GetBytes(str))))
                 .Replace("+", "_").Replace("=", "_");
         }
 

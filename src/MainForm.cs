@@ -121,7 +121,7 @@ namespace lvdt
 
             var lvs = (Lvs)lvGrid.CurrentRow.DataBoundItem;
             IPAddress address;
-            if (lvs == null || !IPAddress.TryParse(Convert.ToString(lvs.IP), out address)) return;
+            if (lvs == null || !IPAddress.TryParse(lvs.IP, out address)) return;
             var host = address.AddressFamily == AddressFamily.InterNetworkV6
                 ? "[" + address + "]"
                 : address.ToString();

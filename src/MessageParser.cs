@@ -52,10 +52,10 @@ namespace lvdt
                         {
                             var di = JsonConvert.DeserializeObject<DevInfo>(message.Data.ToString());
 
-                            Program.ControlForm.Invoke(new Action<DevInfo>(s =>
+                            Program.ControlForm.Invoke(new System.Action(() =>
                             {
                                 Program.ControlForm.SetUpdateDevInfo(di);
-                            }), di);
+                            }));
                         }
                     }
                 }

@@ -14,7 +14,7 @@ namespace lvdt
         /// 224.0.0.x is the link-local multicast range, which routers do not forward, so scans
         /// reach only directly attached networks.
         /// </summary>
-        private static readonly IPAddress MulticastIPaddress = IPAddress.Parse("224.0.0.232"); // 224.0.0.232
+        private static readonly IPAddress MulticastIPaddress = IPAddress.Parse("224.0.0.232");
         private const int Port = 23232;
         private static List<MulticastUdpClient> mucsList = new List<MulticastUdpClient>();
 
@@ -79,13 +79,12 @@ namespace lvdt
                 // A failing step leaves the client half set up, but it is still added to the list.
                 try
                 {
-                    var groupEp = multicastIPaddress;
                     if (localIp != null)
                     {
                         _localIp = localIp;
                     }
 
-                    _remoteEndPoint = new IPEndPoint(groupEp, port);
+                    _remoteEndPoint = new IPEndPoint(multicastIPaddress, port);
                     var localEp = new IPEndPoint(_localIp, port);
                     _udpclient = new UdpClient
                     {
@@ -98,7 +97,7 @@ namespace lvdt
                     _udpclient.Client.Bind(localEp);
                     // Joining on the given local address ties membership to that interface, not
                     // one the OS picks.
-                    _udpclient.JoinMulticastGroup(groupEp, _localIp);
+                    _udpclient.JoinMulticastGroup(multicastIPaddress, _localIp);
                     _udpclient.BeginReceive(ReceivedCallback, null);
                 }
                 catch

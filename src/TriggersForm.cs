@@ -75,7 +75,7 @@ namespace lvdt
 				if (t.TrigOutId.Length > 0)
 				{
 					// Joins the output ids with ", ", e.g. {"3","5"} becomes "3, 5".
-					outputs += t.TrigOutId.Aggregate((s, s1) => s += ", " + s1);
+					outputs += t.TrigOutId.Aggregate((s, s1) => s + ", " + s1);
 				}
 
 				if (!string.IsNullOrEmpty(t.TrigOutGroupId))

@@ -59,7 +59,7 @@ namespace lvdt
             }
             // With the 1000 ms timer interval, a scan lasts about 30 seconds and sends one scan
             // request per tick. The first request goes out at once, not after a second.
-            _elapsedTicks = 30;
+            _elapsedTicks = Work.DefaultDuration;
             scanTimer.Start();
             scanTimer_Tick(null, null);
         }
